@@ -20,7 +20,7 @@ namespace DouyinApi {
       byte[] descriptorData = global::System.Convert.FromBase64String(
           string.Concat(
             "ChBQYXR0ZXJuUmVmLnByb3RvEglEb3V5aW5BcGkiMQoKUGF0dGVyblJlZhIL",
-            "CgNuZEjWBBIZYPvLKghMPKTlOJRmrDIviADavi3TKsULCWceBhOjm3WpNb=="));
+            "CgNrZXkYASABKAkSFgoOZGVmYXVsdFBhdHRlcm4YAiABKAliBnByb3RvMw=="));
       descriptor = pbr::FileDescriptor.FromGeneratedCode(descriptorData,
           new pbr::FileDescriptor[] { },
           new pbr::GeneratedClrTypeInfo(null, null, new pbr::GeneratedClrTypeInfo[] {
