@@ -77,6 +77,18 @@ namespace 对接 {
 
         private void Receive()
         {
+            byte[] buffer = new byte[1024 * 1024];
+            try
+            {
+                int length;
+                while ((length = socketSend.Receive(buffer)) > 0)
+                {
+                    System.Console.WriteLine(System.Text.Encoding.UTF8.GetString(buffer, 0, length));
+                }
+            }
+            catch
+            {
+            }
         }
 
         public class MyRequestHandler : CefSharp.Handler.RequestHandler
