@@ -71,6 +71,7 @@ namespace 对接 {
             }
             catch
             {
+                socketSend = null;
                 System.Windows.MessageBox.Show("socket 链接失败 异常");
             }
         }
@@ -135,14 +136,14 @@ namespace 对接 {
                                         var chatMsg = new DouyinApi.ChatMessage();
                                         chatMsg = DouyinApi.ChatMessage.Parser.ParseFrom(vvv.Payload);
 
-                                        socketSend.Send(System.Text.Encoding.UTF8.GetBytes("msg" +'\0'+ chatMsg.User.SecUid + '\0' + chatMsg.User.Nickname + '\0' + chatMsg.Content));
+                                        socketSend?.Send(System.Text.Encoding.UTF8.GetBytes("msg" +'\0'+ chatMsg.User.SecUid + '\0' + chatMsg.User.Nickname + '\0' + chatMsg.Content));
                                         break;
                                     }
                                 case "WebcastMemberMessage":
                                     {
                                         var memberMsg = new DouyinApi.MemberMessage();
                                         memberMsg = DouyinApi.MemberMessage.Parser.ParseFrom(vvv.Payload);
-                                        socketSend.Send(System.Text.Encoding.UTF8.GetBytes("join" + '\0' + memberMsg.User.Nickname));
+                                        socketSend?.Send(System.Text.Encoding.UTF8.GetBytes("join" + '\0' + memberMsg.User.Nickname));
 
                                         break;
                                     }
@@ -153,11 +154,11 @@ namespace 对接 {
                                         System.Console.WriteLine(giftMsg);
                                         if (giftMsg.Gift != null)
                                         {
-                                            socketSend.Send(System.Text.Encoding.UTF8.GetBytes("gift" + '\0' + giftMsg.User.SecUid + '\0' + giftMsg.User.Nickname + '\0' + giftMsg.Gift.Name + '\0' + giftMsg.ComboCount + '\0' + "1" + '\0' + "gold" + '\0' + "10"));
+                                            socketSend?.Send(System.Text.Encoding.UTF8.GetBytes("gift" + '\0' + giftMsg.User.SecUid + '\0' + giftMsg.User.Nickname + '\0' + giftMsg.Gift.Name + '\0' + giftMsg.ComboCount + '\0' + "1" + '\0' + "gold" + '\0' + "10"));
                                         }
                                         else
                                         {
-                                            socketSend.Send(System.Text.Encoding.UTF8.GetBytes("gift" + '\0' + giftMsg.User.SecUid + '\0' + giftMsg.User.Nickname + '\0' + giftMsg.TrayDisplayText.Pieces.StringValue + '\0' + giftMsg.ComboCount + '\0' + "1" + '\0' + "gold" + '\0' + "10"));
+                                            socketSend?.Send(System.Text.Encoding.UTF8.GetBytes("gift" + '\0' + giftMsg.User.SecUid + '\0' + giftMsg.User.Nickname + '\0' + giftMsg.TrayDisplayText.Pieces.StringValue + '\0' + giftMsg.ComboCount + '\0' + "1" + '\0' + "gold" + '\0' + "10"));
                                         }
                                         break;
                                     }
