@@ -1,5 +1,5 @@
 // Stand-in for CefSharp (CefSharp.Wpf, CefSharp.Common), which the package source does not serve.
-// It holds only what src/__ uses, so that the program builds: it starts no Chromium, browses nothing,
+// It holds only what src/对接 uses, so that the program builds: it starts no Chromium, browses nothing,
 // makes up no requests or responses and calls none of the handlers it is handed. The real
 // CefSharp.Wpf package browses.
 namespace CefSharp

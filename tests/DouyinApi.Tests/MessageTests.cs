@@ -8,7 +8,7 @@ using Xunit;
 namespace DouyinApi.Tests
 {
     // Input is written as raw protobuf with the webcast wire field numbers, not with the classes under
-    // test, and read back the way src/__/__.cs reads it: DYDM.Parser, then the parser for the method.
+    // test, and read back the way src/对接/对接.cs reads it: DYDM.Parser, then the parser for the method.
     public class MessageTests
     {
         static byte[] Wire(Action<CodedOutputStream> write)
