@@ -123,34 +123,31 @@ namespace 对接 {
                 if (response.Headers["content-type"]== "application/protobuffer")
                 {
                     byte[] DYDMBody = memoryStream.ToArray();
-                    DouyinApi.DYDM Vvs = DouyinApi.DYDM.Parser.ParseFrom(DYDMBody);
-                    if (Vvs.Messages.Count < 1) { 
-                        System.Console.WriteLine(Vvs);
+                    DouyinApi.DYDM batch = DouyinApi.DYDM.Parser.ParseFrom(DYDMBody);
+                    if (batch.Messages.Count < 1) { 
+                        System.Console.WriteLine(batch);
                     }
                     else {
-                        foreach(var vvv in Vvs.Messages) { 
-                            switch(vvv.Method)
+                        foreach(var message in batch.Messages) { 
+                            switch(message.Method)
                             {
                                 case "WebcastChatMessage":
                                     {
-                                        var chatMsg = new DouyinApi.ChatMessage();
-                                        chatMsg = DouyinApi.ChatMessage.Parser.ParseFrom(vvv.Payload);
+                                        var chatMsg = DouyinApi.ChatMessage.Parser.ParseFrom(message.Payload);
 
                                         socketSend?.Send(System.Text.Encoding.UTF8.GetBytes("msg" +'\0'+ chatMsg.User.SecUid + '\0' + chatMsg.User.Nickname + '\0' + chatMsg.Content));
                                         break;
                                     }
                                 case "WebcastMemberMessage":
                                     {
-                                        var memberMsg = new DouyinApi.MemberMessage();
-                                        memberMsg = DouyinApi.MemberMessage.Parser.ParseFrom(vvv.Payload);
+                                        var memberMsg = DouyinApi.MemberMessage.Parser.ParseFrom(message.Payload);
                                         socketSend?.Send(System.Text.Encoding.UTF8.GetBytes("join" + '\0' + memberMsg.User.Nickname));
 
                                         break;
                                     }
                                 case "WebcastGiftMessage":
                                     {
-                                        var giftMsg = new DouyinApi.GiftMessage();
-                                        giftMsg = DouyinApi.GiftMessage.Parser.ParseFrom(vvv.Payload);
+                                        var giftMsg = DouyinApi.GiftMessage.Parser.ParseFrom(message.Payload);
                                         System.Console.WriteLine(giftMsg);
                                         if (giftMsg.Gift != null)
                                         {
@@ -164,23 +161,17 @@ namespace 对接 {
                                     }
                                 case "WebcastRoomUserSeqMessage":
                                     {
-                                        var roomSeq = new DouyinApi.RoomUserSeqMessage();
-                                        roomSeq = DouyinApi.RoomUserSeqMessage.Parser.ParseFrom(vvv.Payload);
+                                        var roomSeq = DouyinApi.RoomUserSeqMessage.Parser.ParseFrom(message.Payload);
                                         break;
                                     }
                                 case "WebcastLikeMessage":
                                     {
-                                        var likeMsg = new DouyinApi.LikeMessage();
-                                        likeMsg = DouyinApi.LikeMessage.Parser.ParseFrom(vvv.Payload);
+                                        var likeMsg = DouyinApi.LikeMessage.Parser.ParseFrom(message.Payload);
                                         break;
                                     }
                                 case "WebcastSocialMessage":
                                     {
-                                        var likeMsg = new DouyinApi.SocialMessage();
-                                        likeMsg = DouyinApi.SocialMessage.Parser.ParseFrom(vvv.Payload);
-                                        if (likeMsg.User != null)
-                                        {
-                                        }
+                                        var socialMsg = DouyinApi.SocialMessage.Parser.ParseFrom(message.Payload);
                                         break;
                                     }
                                 default:
